@@ -10,7 +10,7 @@ class Program
         var geometry = new SkiGeometry { sOname = Encoding.ASCII.GetBytes("triangle"), verts = new List<Vert>(), faces = new List<Face>() };
         geometry.nln = geometry.sOname.Length;
         for (int i = 0; i < 3; i++)
-            geometry.verts.Add(new Vert { PosX = i % 2, PosY = i / 2, Skin1 = 1, boneId1 = 0, boneId2 = (byte)i, normalZ = 1 });
+            geometry.verts.Add(new Vert { PosX = i % 2, PosY = i / 2, Skin1 = 1, boneId2 = (byte)i, normalZ = 1 });
         geometry.faces.Add(new Face { index1 = 0, index2 = 1, index3 = 2 });
         geometry.nVerts = geometry.verts.Count;
         geometry.nFaceIndices = geometry.faces.Count * 3;

@@ -8,7 +8,7 @@ public class SkiModelTests
     [Fact]
     public void HoldsModelAtTheLimitsItsCommentsState()
     {
-        var verts = new List<Vert> { new Vert { boneId1 = 255 }, new Vert { boneId2 = 1 }, new Vert() };
+        var verts = new List<Vert> { new Vert { boneId1 = 255 }, new Vert(), new Vert() };
         var faces = new List<Face> { new Face { index1 = 0, index2 = 1, index3 = 65535 } };
         var geometry = new SkiGeometry { verts = verts, faces = faces, nVerts = verts.Count, nFaceIndices = faces.Count * 3 };
         var bone = new SkiBone { sBName = Encoding.ASCII.GetBytes("root") };
